@@ -23,6 +23,9 @@ namespace cwomodcwo_tests
             "cwomodcwopartadl", "cwomodcworefadl", "cwomodcworesadl", "cwomodcwoudadl"
         };
 
+        /// <summary>
+        /// Creates the callout by its class name from the product assembly, as the runtime does.
+        /// </summary>
         private static object Create(string sScreen)
         {
             object oCallout = Assembly.Load("cwomodcwo").CreateInstance("cwomodcwo_." + sScreen);
@@ -201,18 +204,18 @@ namespace cwomodcwo_tests
         {
             object oCallout = Create(sScreen);
             IIlboCallOut ICallOut = (IIlboCallOut)oCallout;
-            IContext IContext = (IContext)oCallout;
+            IContext ISMContext = (IContext)oCallout;
             Hashtable htContextItems = new Hashtable();
             string sContextName = "mode";
             object oContextValue = "edit";
             Exception exx = new Exception("failed");
 
             ICallOut.SetContextValue_Start(ref sContextName, ref oContextValue, ref htContextItems);
-            IContext.SetContextValue(sContextName, oContextValue);
+            ISMContext.SetContextValue(sContextName, oContextValue);
             ICallOut.SetContextValue_End(ref sContextName, ref oContextValue, ref htContextItems);
             ICallOut.SetContextValue_ErrHdlr(ref sContextName, ref oContextValue, ref htContextItems, ref exx);
 
-            Assert.Equal(true, IContext.GetContextValue(sContextName));
+            Assert.Equal(true, ISMContext.GetContextValue(sContextName));
             Assert.Null(ICallOut.GetContextValue_Start(ref sContextName, ref htContextItems));
             Assert.Null(ICallOut.GetContextValue_End(ref sContextName, ref htContextItems));
             Assert.Null(ICallOut.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref exx));
