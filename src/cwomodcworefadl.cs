@@ -46,7 +46,7 @@ namespace cwomodcwo_
                 // from this class gets the same level or category value.
                 iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
 
             }
