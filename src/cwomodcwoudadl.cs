@@ -117,20 +117,14 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                // Five fixed parts are joined into the text "ep_ui_prf : UpdateScreenData(sTabName
-                // = "…", nodeScreenInfo ="…")". The whole screen XML goes into the message, so its
-                // length grows with the page.
-                string[] strVal = new string[5];
-                strVal[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo =\"";
+                // The report text is "ep_ui_prf : UpdateScreenData(sTabName = "…", nodeScreenInfo
+                // ="…")". The whole screen XML goes into the message, so its length grows with the
+                // page.
                 // The catch block builds its description from nodeScreenInfo.OuterXml. If
                 // nodeScreenInfo is null, this line throws NullReferenceException inside the
                 // catch. FillMessageObject is then skipped and that new exception leaves the
                 // method instead of the wrapped one.
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -326,13 +320,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "ep_ui_prf : GetScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo = \"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -352,17 +340,8 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                // Seven parts are joined into one text naming the tab, the task and the full node
-                // XML.
-                string[] strVal = new string[7];
-                strVal[0] = "ep_ui_prf : GetTaskData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", sTaskName = \"";
-                strVal[3] = sTaskName;
-                strVal[4] = "\",  nodeScreenInfo = \"";
-                strVal[5] = nodeScreenInfo.OuterXml;
-                strVal[6] = "\" )";
-                FillMessageObject(string.Concat(strVal), "ILBO0017", ex.Message);
+                // The report text names the tab, the task and the full node XML.
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1367,15 +1346,9 @@ namespace cwomodcwo_
             }
             catch (Exception ex)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : UpdateScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo =\"";
                 // If nodeScreenInfo is null, this line throws inside the catch. No message is
                 // recorded, and that exception replaces the wrapped one.
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0010", ex.Message);
+                FillMessageObject("cwomodcwoudadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1399,13 +1372,7 @@ namespace cwomodcwo_
             }
             catch (Exception ex)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : UpdateScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo =\"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0010", ex.Message);
+                FillMessageObject("cwomodcwoudadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1429,13 +1396,7 @@ namespace cwomodcwo_
             }
             catch (Exception ex)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : UpdateScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo =\"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0010", ex.Message);
+                FillMessageObject("cwomodcwoudadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1460,13 +1421,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex1)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : UpdateScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo =\"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0010", ex1.Message);
+                FillMessageObject("cwomodcwoudadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1933,13 +1888,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : GetScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo = \"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0016", ex.Message);
+                FillMessageObject("cwomodcwoudadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1963,13 +1912,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : GetScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo = \"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0016", ex.Message);
+                FillMessageObject("cwomodcwoudadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1994,13 +1937,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex1)
             {
-                string[] strVal = new string[5];
-                strVal[0] = "cwomodcwoudadl : GetScreenData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", nodeScreenInfo = \"";
-                strVal[3] = nodeScreenInfo.OuterXml;
-                strVal[4] = "\")";
-                FillMessageObject(string.Concat(strVal), "ILBO0016", ex1.Message);
+                FillMessageObject("cwomodcwoudadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -2022,18 +1959,10 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                string[] strVal = new string[7];
-                strVal[0] = "cwomodcwoudadl : GetTaskData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", sTaskName = \"";
-                strVal[3] = sTaskName;
-                strVal[4] = "\",  nodeScreenInfo = \"";
                 // If nodeScreenInfo is null, this throws inside the catch, so neither the message
                 // nor the wrapped exception is produced. A null sTabName or sTaskName is fine
-                // here, because string.Concat treats null elements as empty.
-                strVal[5] = nodeScreenInfo.OuterXml;
-                strVal[6] = "\" )";
-                FillMessageObject(string.Concat(strVal), "ILBO0017", ex.Message);
+                // here, because concatenation treats null as empty.
+                FillMessageObject("cwomodcwoudadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -2051,15 +1980,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex)
             {
-                string[] strVal = new string[7];
-                strVal[0] = "cwomodcwoudadl : GetTaskData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", sTaskName = \"";
-                strVal[3] = sTaskName;
-                strVal[4] = "\",  nodeScreenInfo = \"";
-                strVal[5] = nodeScreenInfo.OuterXml;
-                strVal[6] = "\" )";
-                FillMessageObject(string.Concat(strVal), "ILBO0017", ex.Message);
+                FillMessageObject("cwomodcwoudadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -2078,15 +1999,7 @@ namespace cwomodcwo_
             }
             catch (System.Exception ex1)
             {
-                string[] strVal = new string[7];
-                strVal[0] = "cwomodcwoudadl : GetTaskData(sTabName = \"";
-                strVal[1] = sTabName;
-                strVal[2] = "\", sTaskName = \"";
-                strVal[3] = sTaskName;
-                strVal[4] = "\",  nodeScreenInfo = \"";
-                strVal[5] = nodeScreenInfo.OuterXml;
-                strVal[6] = "\" )";
-                FillMessageObject(string.Concat(strVal), "ILBO0017", ex1.Message);
+                FillMessageObject("cwomodcwoudadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
