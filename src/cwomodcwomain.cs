@@ -31,8 +31,7 @@ namespace cwomodcwo_
             // callers cannot catch by the original exception type.
             try
             {
-                IControl rtnObj = null;
-                return rtnObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -48,8 +47,7 @@ namespace cwomodcwo_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -97,8 +95,7 @@ namespace cwomodcwo_
         {
             try
             {
-                IGlobalVariable retObj = null;
-                return retObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -114,11 +111,10 @@ namespace cwomodcwo_
         /// </summary>
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -135,8 +131,7 @@ namespace cwomodcwo_
         {
             try
             {
-                long lRecCount = 1;
-                return lRecCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -151,11 +146,9 @@ namespace cwomodcwo_
         /// </summary>
         public bool PreProcess1()
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -167,11 +160,9 @@ namespace cwomodcwo_
         
         public bool PreProcess2()
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -183,11 +174,9 @@ namespace cwomodcwo_
         
         public bool PreProcess3()
         {
-            bool bContinue = true; 
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -236,8 +225,7 @@ namespace cwomodcwo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -266,8 +254,7 @@ namespace cwomodcwo_
         {
             try
             {
-                object objRetVal = true;
-                return objRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -475,11 +462,9 @@ namespace cwomodcwo_
         /// </summary>
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl objControl = null;
-
             try
             {
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -490,11 +475,9 @@ namespace cwomodcwo_
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl objControl = null;
-
             try
             {
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -505,11 +488,9 @@ namespace cwomodcwo_
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl objControl = null;
-
             try
             {
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -523,10 +504,9 @@ namespace cwomodcwo_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -537,10 +517,9 @@ namespace cwomodcwo_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -551,10 +530,9 @@ namespace cwomodcwo_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -568,10 +546,9 @@ namespace cwomodcwo_
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long lRecCount = 1;
             try
             {
-                return lRecCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -582,10 +559,9 @@ namespace cwomodcwo_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long lRecCount = 1;
             try
             {
-                return lRecCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -596,10 +572,9 @@ namespace cwomodcwo_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long lRecCount = 1;
             try
             {
-                return lRecCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -656,8 +631,7 @@ namespace cwomodcwo_
         {
             try
             {
-                IGlobalVariable retObj = null;
-                return retObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -673,11 +647,10 @@ namespace cwomodcwo_
         /// </summary>
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -692,11 +665,10 @@ namespace cwomodcwo_
         /// </summary>
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -707,11 +679,10 @@ namespace cwomodcwo_
 
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -726,11 +697,10 @@ namespace cwomodcwo_
         /// </summary>
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -741,11 +711,10 @@ namespace cwomodcwo_
 
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex)
             {
@@ -760,11 +729,10 @@ namespace cwomodcwo_
         /// </summary>
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
-            bool boolRetVal = true;
             sTargetURL = "";
             try
             {
-                return boolRetVal;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -827,11 +795,9 @@ namespace cwomodcwo_
 
         public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -842,11 +808,9 @@ namespace cwomodcwo_
 
         public bool PreProcess1_End(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -857,11 +821,9 @@ namespace cwomodcwo_
 
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -872,11 +834,9 @@ namespace cwomodcwo_
 
         public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -893,11 +853,9 @@ namespace cwomodcwo_
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -908,11 +866,9 @@ namespace cwomodcwo_
 
         public bool PreProcess2_End(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -923,11 +879,9 @@ namespace cwomodcwo_
 
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -938,11 +892,9 @@ namespace cwomodcwo_
 
         public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -959,11 +911,9 @@ namespace cwomodcwo_
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -975,11 +925,9 @@ namespace cwomodcwo_
 
         public bool PreProcess3_End(ref Hashtable htContextItems)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -990,11 +938,9 @@ namespace cwomodcwo_
 
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bContinue = true;
-
             try
             {
-                return bContinue;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1008,11 +954,9 @@ namespace cwomodcwo_
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object objRetVal = null;
-            
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1024,11 +968,9 @@ namespace cwomodcwo_
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object objRetVal = null;
-
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1039,11 +981,9 @@ namespace cwomodcwo_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object objRetVal = null;
-
             try
             {
-                return objRetVal;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1176,8 +1116,7 @@ namespace cwomodcwo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1190,8 +1129,7 @@ namespace cwomodcwo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1204,8 +1142,7 @@ namespace cwomodcwo_
          {
              try
              {
-                 string sURL = "";
-                 return sURL;
+                 return "";
              }
              catch (Exception ex1)
              {
@@ -1222,8 +1159,7 @@ namespace cwomodcwo_
          {
              try
              {
-                 bool bRet = true;
-                 return bRet;
+                 return true;
              }
              catch (Exception ex)
              {
@@ -1236,8 +1172,7 @@ namespace cwomodcwo_
          {
              try
              {
-                 bool bRet = true;
-                 return bRet;
+                 return true;
              }
              catch (Exception ex)
              {
@@ -1250,8 +1185,7 @@ namespace cwomodcwo_
          {
              try
              {
-                 bool bRet = true;
-                 return bRet;
+                 return true;
              }
              catch (Exception ex1)
              {
