@@ -21,11 +21,9 @@ namespace cwomodcwo_
             // Each catch below passes an ILBO code and the method signature with its argument
             // values to FillMessageObject. It then rethrows a new Exception carrying the same
             // message, with the caught one as InnerException, so the original stack trace is kept.
-            IControl iControl;
             try
             {
-                iControl = null;
-                return iControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -85,12 +83,9 @@ namespace cwomodcwo_
         /// </summary>
         public IGlobalVariable GetVariable(System.String sVariable)
         {
-            IGlobalVariable igVariable;
-
             try
             {
-                igVariable = null;
-                return igVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -506,11 +501,9 @@ namespace cwomodcwo_
         /// </summary>
         public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref System.String sControlID)
         {
-            IControl iControl;
             try
             {
-                iControl = null;
-                return iControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -524,11 +517,9 @@ namespace cwomodcwo_
 
         public IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref System.String sControlID)
         {
-            IControl iControl;
             try
             {
-                iControl = null;
-                return iControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -544,11 +535,9 @@ namespace cwomodcwo_
         /// </summary>
         public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.String sControlID, ref System.Exception exx)
         {
-            IControl iControl;
             try
             {
-                iControl = null;
-                return iControl;
+                return null;
             }
             catch (Exception exxHdlr)
             {
@@ -712,12 +701,9 @@ namespace cwomodcwo_
         /// </summary>
         public IGlobalVariable GetVariable(ref System.String sVariable, ref System.Collections.Hashtable htContextItems)
         {
-            IGlobalVariable igVariable;
-
             try
             {
-                igVariable = null;
-                return igVariable;
+                return null;
             }
             catch (Exception exx)
             {

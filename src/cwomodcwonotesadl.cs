@@ -1679,14 +1679,12 @@ namespace cwomodcwo_
             // original exception still reaches the caller.
             try
             {
-                System.Web.HttpContext objContext;
                 // HttpContext.Current is tied to the request, so this only finds a context when
                 // called on a thread serving an ASP.NET request. On other threads it is null, and
                 // the empty catch below absorbs the resulting exception.
-                objContext = System.Web.HttpContext.Current;
                 // The cast expects the session value to implement ISessionManager. A missing key
                 // gives null and the next line throws, which the catch then swallows.
-                ISessionManager objSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)objContext.Session["SessionManager"];
+                ISessionManager objSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
                 IMessage objMessage = objSessionManager.GetMessageObject();
                 // The method label goes in the third argument so the user-facing entry names the

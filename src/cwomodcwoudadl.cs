@@ -25,9 +25,8 @@ namespace cwomodcwo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC_Control = null;
                 // A null result means this hook supplies no control for the ID.
-                return IC_Control;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -53,8 +52,7 @@ namespace cwomodcwo_
             try
             {
                 // An empty string is returned for every link, item and instance.
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -140,8 +138,7 @@ namespace cwomodcwo_
             try
             {
                 // A null result means no global variable is supplied for the name.
-                Ramco.VW.RT.Web.Controls.IGlobalVariable IGV_Param = null;
-                return IGV_Param;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -745,14 +742,13 @@ namespace cwomodcwo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC_Control = null;
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return IC_Control;
+                return null;
 
             }
             catch (System.Exception ex)
@@ -772,14 +768,13 @@ namespace cwomodcwo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC_Control = null;
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return IC_Control;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -799,14 +794,13 @@ namespace cwomodcwo_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl IC_Control = null;
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return IC_Control;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -831,14 +825,13 @@ namespace cwomodcwo_
         {
             try
             {
-                string sResult = "";
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return sResult;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -858,14 +851,13 @@ namespace cwomodcwo_
         {
             try
             {
-                string sResult = "";
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return sResult;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -886,14 +878,13 @@ namespace cwomodcwo_
         {
             try
             {
-                string sResult = "";
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return sResult;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1086,14 +1077,13 @@ namespace cwomodcwo_
             {
                 // This overload takes the name and context table by ref. It returns null for every
                 // name.
-                Ramco.VW.RT.Web.Controls.IGlobalVariable IGV_Param = null;
                 #region Information
                 //Information
                 //htContextItems is used to enable the user to have a context of data between every methods.
                 //This should be used when data has to be shared across multiple methods of ILBO.
 
                 #endregion
-                return IGV_Param;
+                return null;
             }
             catch (System.Exception ex)
             {
